@@ -2,7 +2,7 @@ using UnityEngine;
 
 var gameObject = new GameObject ();
 gameObject.AddComponent<GravityController> ();
-gameObject.AddComponent<Roataion> ();
+gameObject.AddComponent<Rotation> ();
 gameObject.AddComponent<UnityEngine.UI.Scrollbar> ();
 var setScrollPos = gameObject.AddComponent<SetScrollPos> ();
 setScrollPos.CurrentLevel = int.Parse (args[0]);

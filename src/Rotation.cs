@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Roataion : MonoBehaviour {
+public class Rotation : MonoBehaviour {
 
 	void Start () {
 	
