@@ -41,9 +41,7 @@ public class SetScrollPos : MonoBehaviour
 		if (CurrentLevel > 2)
 			Debug.Log("SetPos"+0.1f * CurrentLevel);
 		
-		{
-			Setscroll = true;
-		}
+		Setscroll = true;
 		
 	}
 
